@@ -175,7 +175,7 @@ namespace DevExpress.Android.Editors.Model {
 		/// <summary>
 		/// Read-only; computed on the Java side from the stored sides.
 		/// </summary>
-		public int Horizontal {
+		public unsafe int Horizontal {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.editors.model']/class[@name='Thickness']/property[@name='horizontal']"
 			[global::Android.Runtime.RegisterAttribute ("getHorizontal", "()I", "")]
 			get {
@@ -186,7 +186,7 @@ namespace DevExpress.Android.Editors.Model {
 		/// <summary>
 		/// Read-only, with no setter; it depends on the Java side, which Resolve can change.
 		/// </summary>
-		public int Left {
+		public unsafe int Left {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.editors.model']/class[@name='Thickness']/property[@name='left']"
 			[global::Android.Runtime.RegisterAttribute ("getLeft", "()I", "")]
 			get {
@@ -197,7 +197,7 @@ namespace DevExpress.Android.Editors.Model {
 		/// <summary>
 		/// Read-only like Left; it is set by the Java side, not from managed code.
 		/// </summary>
-		public int Right {
+		public unsafe int Right {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.editors.model']/class[@name='Thickness']/property[@name='right']"
 			[global::Android.Runtime.RegisterAttribute ("getRight", "()I", "")]
 			get {
@@ -239,7 +239,7 @@ namespace DevExpress.Android.Editors.Model {
 		/// <summary>
 		/// Read-only; computed on the Java side from top and bottom.
 		/// </summary>
-		public int Vertical {
+		public unsafe int Vertical {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.editors.model']/class[@name='Thickness']/property[@name='vertical']"
 			[global::Android.Runtime.RegisterAttribute ("getVertical", "()I", "")]
 			get {
