@@ -65,6 +65,46 @@ namespace Android.Runtime {
 		public static void DeleteLocalRef (IntPtr handle) => JavaVM.DeleteRef (handle);
 
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : JavaVM.NewLocalRef (JavaVM.Deref (value.Handle));
+
+		public static IntPtr NewString (string? text) => JavaVM.NewLocalRef (text);
+
+		public static string? GetString (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var text = (string?) JavaVM.Deref (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JavaVM.DeleteRef (handle);
+			return text;
+		}
+
+		/// <summary>A new Java array holding the Java objects of the elements.</summary>
+		public static IntPtr NewArray<T> (T []? array) => array == null ? IntPtr.Zero : JavaVM.NewLocalRef (array.Select (e => JavaConvert.ToJava (e)).ToArray ());
+
+		public static Array? GetArray (IntPtr handle, JniHandleOwnership transfer, Type elementType)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var items = (object? []) JavaVM.Deref (handle)!;
+			var result = Array.CreateInstance (elementType, items.Length);
+			for (int i = 0; i < items.Length; i++)
+				result.SetValue (JavaConvert.FromJava (items [i], elementType), i);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JavaVM.DeleteRef (handle);
+			return result;
+		}
+
+		public static void CopyArray (Array source, IntPtr destination)
+		{
+			var items = (object? []) JavaVM.Deref (destination)!;
+			for (int i = 0; i < items.Length; i++)
+				items [i] = JavaConvert.ToJava (source.GetValue (i));
+		}
+
+		public static void CopyArray (IntPtr source, Array destination)
+		{
+			var items = (object? []) JavaVM.Deref (source)!;
+			for (int i = 0; i < items.Length; i++)
+				destination.SetValue (JavaConvert.FromJava (items [i], destination.GetType ().GetElementType ()!), i);
+		}
 	}
 
 	public static class CharSequence {
