@@ -5,3 +5,10 @@ using DevExpress.Android.Editors.Model;
 using var padding = new Thickness (8, 4, 16, 4);
 padding.Resolve (1);
 Console.WriteLine ($"Thickness right-to-left: left={padding.Left} right={padding.Right} horizontal={padding.Horizontal} vertical={padding.Vertical}");
+
+// A phone-number mask: typed characters fill its digit positions, literals stay in place.
+using var phone = DevExpress.Android.Editors.Model.Masks.Mask.Parse ("+1 (000) 000-0000", DevExpress.Android.Editors.DXCharacterCasing.None, '_', 0)!;
+phone.Insert (0, "555x1234");
+using var shown = new Android.Text.SpannableStringBuilder ();
+phone.PopulateWithFormattedValue (shown);
+Console.WriteLine ($"Phone mask: formatted={shown} raw={phone.RawValue} ready={phone.IsReady}");

@@ -117,6 +117,11 @@ namespace Java.Lang {
 		public override string ToString () => handle == IntPtr.Zero ? base.ToString ()! : JavaVM.ToJavaString (javaObject);
 	}
 
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public abstract class Enum : Object {
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("java/lang/CharSequence", "", "")]
 	public interface ICharSequence : IJavaObject, IJavaPeerable {
 	}
