@@ -6,7 +6,7 @@ namespace DevExpress.Android.Editors.Dropdown {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.editors.dropdown']/class[@name='DXDropdownHorizontalAlignment']"
 	[global::Android.Runtime.Register ("com/devexpress/editors/dropdown/DXDropdownHorizontalAlignment", DoNotGenerateAcw=true)]
-	public sealed partial class DXDropdownHorizontalAlignment : global::Java.Lang.Object {
+	public sealed partial class DXDropdownHorizontalAlignment : global::Java.Lang.Enum {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/editors/dropdown/DXDropdownHorizontalAlignment", typeof (DXDropdownHorizontalAlignment));
 
 		internal static new IntPtr class_ref {

@@ -6,7 +6,7 @@ namespace DevExpress.Android.Editors.Dropdown {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.editors.dropdown']/class[@name='DXPlacement']"
 	[global::Android.Runtime.Register ("com/devexpress/editors/dropdown/DXPlacement", DoNotGenerateAcw=true)]
-	public sealed partial class DXPlacement : global::Java.Lang.Object {
+	public sealed partial class DXPlacement : global::Java.Lang.Enum {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/editors/dropdown/DXPlacement", typeof (DXPlacement));
 
 		internal static new IntPtr class_ref {
