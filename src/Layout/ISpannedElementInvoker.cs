@@ -1,13 +1,8 @@
 using System;
 using System.Text;
-using Java.IO;
 using Android.Views;
-using Android.Content;
-using Android.App;
 using Android.Runtime;
 using Java.Interop;
-using Android.OS;
-using Android.Widget;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Util;

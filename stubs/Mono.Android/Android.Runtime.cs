@@ -114,7 +114,7 @@ namespace Android.Runtime {
 
 	/// <summary>java.util.ArrayList: a live view of a Java list (a List&lt;object?&gt; on the Java side).</summary>
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
-	public class JavaList : Java.Lang.Object {
+	public class JavaList : Java.Lang.Object, Java.Lang.IIterable {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		internal List<object?> Items => (List<object?>) JavaVM.Deref (Handle)!;
