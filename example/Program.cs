@@ -5,3 +5,8 @@ using DevExpress.Android.Editors.Model;
 using var padding = new Thickness (8, 4, 16, 4);
 padding.Resolve (1);
 Console.WriteLine ($"Thickness right-to-left: left={padding.Left} right={padding.Right} horizontal={padding.Horizontal} vertical={padding.Vertical}");
+
+// A date picked through a DatePickerDialogFragment shown in the activity's fragment manager: the person picks 2024-03-15.
+var fragments = new JavaSide.AndroidX.Fragment.App.FragmentManager ();
+DevExpress.Android.Editors.Util.DatePickerDialogFragment.Companion.Create (new PrintPickedDate ()).Show (Java.Lang.Object.GetObject<AndroidX.Fragment.App.FragmentManager> (JavaSide.JavaVM.NewLocalRef (fragments), Android.Runtime.JniHandleOwnership.TransferLocalRef)!, "date");
+((JavaSide.Android.App.DatePickerDialog) fragments.findFragmentByTag ("date")!.getDialog ()!).Pick (new DateOnly (2024, 3, 15));

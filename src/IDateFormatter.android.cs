@@ -9,7 +9,7 @@ namespace DevExpress.Android.Editors {
 	public interface IDateFormatter : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors']/interface[@name='DateFormatter']/method[@name='format' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register("format", "(III)Ljava/lang/CharSequence;", "GetFormat_IIIHandler")]
+		[Register("format", "(III)Ljava/lang/CharSequence;", "GetFormat_IIIHandler:DevExpress.Android.Editors.IDateFormatterInvoker, QuaroVan.a")]
 		ICharSequence? FormatFormatted(int year, int monthZeroBased, int dayOfMonth);
 	}
 
@@ -65,7 +65,7 @@ namespace DevExpress.Android.Editors {
 			const string __id = "format.(III)Ljava/lang/CharSequence;";
 			// Three argument slots on the stack. Their order must match the (III) signature: year,
 			// month, day.
-			Span<JniArgumentValue> __args = stackalloc JniArgumentValue [3];
+			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 			__args [0] = new JniArgumentValue (year);
 			__args [1] = new JniArgumentValue (monthZeroBased);
 			__args [2] = new JniArgumentValue (dayOfMonth);

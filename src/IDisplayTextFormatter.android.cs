@@ -6,7 +6,7 @@ using Java.Lang;
 namespace DevExpress.Android.Editors {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.editors']/interface[@name='DisplayTextFormatter']"
 	[Register("com/devexpress/editors/DisplayTextFormatter", "", "DevExpress.Android.Editors.IDisplayTextFormatterInvoker")]
-	public interface IDisplayTextFormatter : IJavaObject {
+	public interface IDisplayTextFormatter : IJavaObject, IJavaPeerable {
 
 		/// <summary>
 		/// JNI member table for the interface's own static members. It is assigned once, in the
@@ -140,7 +140,7 @@ namespace DevExpress.Android.Editors {
 			IntPtr native_format = global::Android.Runtime.CharSequence.ToLocalJniHandle (format);
 			IntPtr native_text = global::Android.Runtime.CharSequence.ToLocalJniHandle (text);
 			try {
-				Span<JniArgumentValue> __args = stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_format);
 				__args [1] = new JniArgumentValue (native_text);
 				var __rm = _members_com_devexpress_editors_DisplayTextFormatter.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);

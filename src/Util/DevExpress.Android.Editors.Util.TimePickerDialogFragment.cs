@@ -277,7 +277,7 @@ public sealed class TimePickerDialogFragment : global::AndroidX.Fragment.App.Dia
 	}
 	
 	[global::Android.Runtime.Register ("com/devexpress/editors/utils/TimePickerDialogFragment$TimePickerDelegate", "", "DevExpress.Android.Editors.Util.TimePickerDialogFragment/ITimePickerDelegateInvoker")]
-	public interface ITimePickerDelegate : global::Android.Runtime.IJavaObject {
+	public interface ITimePickerDelegate : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 		
 		/// <summary>
 		/// May return null. The fragment's reaction to a null listener is decided on the Java side.
