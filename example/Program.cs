@@ -12,3 +12,8 @@ phone.Insert (0, "555x1234");
 using var shown = new Android.Text.SpannableStringBuilder ();
 phone.PopulateWithFormattedValue (shown);
 Console.WriteLine ($"Phone mask: formatted={shown} raw={phone.RawValue} ready={phone.IsReady}");
+
+// A date picked through a DatePickerDialogFragment shown in the activity's fragment manager: the person picks 2024-03-15.
+var fragments = new JavaSide.AndroidX.Fragment.App.FragmentManager ();
+DevExpress.Android.Editors.Util.DatePickerDialogFragment.Companion.Create (new PrintPickedDate ()).Show (Java.Lang.Object.GetObject<AndroidX.Fragment.App.FragmentManager> (JavaSide.JavaVM.NewLocalRef (fragments), Android.Runtime.JniHandleOwnership.TransferLocalRef)!, "date");
+((JavaSide.Android.App.DatePickerDialog) fragments.findFragmentByTag ("date")!.getDialog ()!).Pick (new DateOnly (2024, 3, 15));
