@@ -147,7 +147,7 @@ namespace DevExpress.Android.Editors {
 		
 	
 	
-		public IExpanderListenerImplementor (object sender) : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IExpanderListenerImplementor (object sender) : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A peer may already be attached when Java constructs this object, so creation is
 			// skipped and sender is left unset in that case.

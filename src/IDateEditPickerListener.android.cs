@@ -7,11 +7,11 @@ namespace DevExpress.Android.Editors {
 	public interface IDateEditPickerListener : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors']/interface[@name='DateEditPickerListener']/method[@name='dismiss' and count(parameter)=0]"
-		[Register("dismiss", "()V", "GetDismissHandler")]
+		[Register("dismiss", "()V", "GetDismissHandler:DevExpress.Android.Editors.IDateEditPickerListenerInvoker, QuaroVan.a")]
 		void Dismiss();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors']/interface[@name='DateEditPickerListener']/method[@name='show' and count(parameter)=0]"
-		[Register("show", "()V", "GetShowHandler")]
+		[Register("show", "()V", "GetShowHandler:DevExpress.Android.Editors.IDateEditPickerListenerInvoker, QuaroVan.a")]
 		void Show();
 	}
 

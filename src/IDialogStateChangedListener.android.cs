@@ -8,7 +8,7 @@ namespace DevExpress.Android.Editors {
 	public interface IDialogStateChangedListener : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors']/interface[@name='DialogStateChangedListener']/method[@name='onDialogStateChanged' and count(parameter)=2 and parameter[1][@type='com.devexpress.editors.EditBase'] and parameter[2][@type='boolean']]"
-		[Register("onDialogStateChanged", "(Lcom/devexpress/editors/EditBase;Z)V", "GetOnDialogStateChanged_Lcom_devexpress_editors_EditBase_ZHandler")]
+		[Register("onDialogStateChanged", "(Lcom/devexpress/editors/EditBase;Z)V", "GetOnDialogStateChanged_Lcom_devexpress_editors_EditBase_ZHandler:DevExpress.Android.Editors.IDialogStateChangedListenerInvoker, QuaroVan.a")]
 		void OnDialogStateChanged(global::DevExpress.Android.Editors.EditBase edit, bool isDialogShown);
 	}
 
@@ -62,7 +62,7 @@ namespace DevExpress.Android.Editors {
 		{
 			const string __id = "onDialogStateChanged.(Lcom/devexpress/editors/EditBase;Z)V";
 			try {
-				Span<JniArgumentValue> __args = stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null edit is sent as a null JNI reference instead of being dereferenced.
 				__args [0] = new JniArgumentValue ((edit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) edit).Handle);
 				__args [1] = new JniArgumentValue (isDialogShown);

@@ -8,7 +8,7 @@ namespace DevExpress.Android.Editors {
 	public interface IDropDownStateChangedListener : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.editors']/interface[@name='DropDownStateChangedListener']/method[@name='onDropDownStateChanged' and count(parameter)=2 and parameter[1][@type='com.devexpress.editors.EditBase'] and parameter[2][@type='boolean']]"
-		[Register("onDropDownStateChanged", "(Lcom/devexpress/editors/EditBase;Z)V", "GetOnDropDownStateChanged_Lcom_devexpress_editors_EditBase_ZHandler")]
+		[Register("onDropDownStateChanged", "(Lcom/devexpress/editors/EditBase;Z)V", "GetOnDropDownStateChanged_Lcom_devexpress_editors_EditBase_ZHandler:DevExpress.Android.Editors.IDropDownStateChangedListenerInvoker, QuaroVan.a")]
 		void OnDropDownStateChanged(global::DevExpress.Android.Editors.EditBase edit, bool isDropDownOpened);
 	}
 
@@ -66,7 +66,7 @@ namespace DevExpress.Android.Editors {
 		{
 			const string __id = "onDropDownStateChanged.(Lcom/devexpress/editors/EditBase;Z)V";
 			try {
-				Span<JniArgumentValue> __args = stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null edit becomes a null JNI reference. Otherwise the editor's existing handle
 				// is passed without creating a new reference.
 				__args [0] = new JniArgumentValue ((edit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) edit).Handle);

@@ -32,7 +32,7 @@ namespace DevExpress.Android.Editors
         /// Same constructor pattern as the other implementors: a new Java peer is created only when
         /// no handle exists yet.
         /// </summary>
-        public IOnTextChangedListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
+        public unsafe IOnTextChangedListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
         {
             if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
                 return;

@@ -31,7 +31,7 @@ namespace DevExpress.Android.Editors
         /// A Java peer is made only when none exists yet. For activated instances the sender is
         /// left unset.
         /// </summary>
-        public ISelectionChangedListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
+        public unsafe ISelectionChangedListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
         {
             if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
                 return;

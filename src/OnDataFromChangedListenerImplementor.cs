@@ -51,7 +51,7 @@ namespace DevExpress.Android.Editors
         /// Chaining to base with handle 0 stops the base class from creating a Java peer. The peer
         /// is built explicitly below.
         /// </summary>
-        public IOnDataFromChangedListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
+        public unsafe IOnDataFromChangedListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
         {
             // If a handle already exists, this object is wrapping a Java instance that is being
             // activated, so no new peer is created. In that case sender stays null.

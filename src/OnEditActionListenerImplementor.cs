@@ -33,7 +33,7 @@ namespace DevExpress.Android.Editors
         /// Same peer creation rule as the other implementors. sender is set only on the path that
         /// creates a new peer.
         /// </summary>
-        public IOnEditActionListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
+        public unsafe IOnEditActionListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
         {
             if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
                 return;

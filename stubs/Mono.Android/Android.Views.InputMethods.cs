@@ -1,0 +1,16 @@
+// Stand-in for Android.Views.InputMethods of .NET for Android: the keyboard's action ids
+// (android.view.inputmethod.EditorInfo.IME_ACTION_*, with Android's values).
+namespace Android.Views.InputMethods {
+
+	public enum ImeAction {
+		ImeNull = 0,
+		Unspecified = 0,
+		None = 1,
+		Go = 2,
+		Search = 3,
+		Send = 4,
+		Next = 5,
+		Done = 6,
+		Previous = 7,
+	}
+}

@@ -1,0 +1,32 @@
+// Stand-in for Java.Interop.EventHelper of .NET for Android: what a bound class's generated events use to create
+// one Implementor per listener setter, hand it to Java on the first handler and take it back after the last.
+using System;
+
+namespace Java.Interop {
+
+	public static class EventHelper {
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor impl) {
+				impl = creator ();
+				implementor = new WeakReference (impl, true);
+				setListener (impl);
+			}
+			add (impl);
+		}
+
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor impl)
+				return;
+			remove (impl);
+			if (empty (impl)) {
+				unsetListener (impl);
+				impl.Dispose ();
+				implementor = null;
+			}
+		}
+	}
+}
