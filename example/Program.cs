@@ -17,3 +17,10 @@ Console.WriteLine ($"Phone mask: formatted={shown} raw={phone.RawValue} ready={p
 var fragments = new JavaSide.AndroidX.Fragment.App.FragmentManager ();
 DevExpress.Android.Editors.Util.DatePickerDialogFragment.Companion.Create (new PrintPickedDate ()).Show (Java.Lang.Object.GetObject<AndroidX.Fragment.App.FragmentManager> (JavaSide.JavaVM.NewLocalRef (fragments), Android.Runtime.JniHandleOwnership.TransferLocalRef)!, "date");
 ((JavaSide.Android.App.DatePickerDialog) fragments.findFragmentByTag ("date")!.getDialog ()!).Pick (new DateOnly (2024, 3, 15));
+
+// An editor (its Java side plays the device) delivers each typed text to TextChanged.
+var javaEditor = new Com.Devexpress.Editors.TextEditBase ();
+var editor = Java.Lang.Object.GetObject<DevExpress.Android.Editors.TextEditBase> (JavaSide.JavaVM.NewLocalRef (javaEditor), Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+editor.TextChanged += (sender, e) => Console.WriteLine ($"TextChanged: text=\"{e.Text}\" edit is the sender: {e.Edit == sender}");
+javaEditor.TypeText ("Hi");
+javaEditor.TypeText ("!");
