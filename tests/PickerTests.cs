@@ -69,6 +69,8 @@ public class PickerTests {
 		var times = TimePickerDialogFragment.ITimePickerDelegate.Companion.Default;
 		Assert.Same (TimePickerDialogFragment.DefaultTimePickerDelegate.Instance, times);
 		Assert.Same (times, times.Listener);
+		Assert.Same (DatePickerDialogFragment.IDatePickerDelegate.Companion, DatePickerDialogFragment.DefaultDatePickerDelegate.InterfaceConsts.Companion);
+		Assert.Same (TimePickerDialogFragment.ITimePickerDelegate.Companion, TimePickerDialogFragment.DefaultTimePickerDelegate.InterfaceConsts.Companion);
 
 		var host = new HostFragments ();
 		using var date = new DatePickerDialogFragment ();

@@ -315,7 +315,8 @@ namespace JavaSide {
 				foreach (var i in t.GetInterfaces ()) {
 					foreach (var m in i.GetMembers (All)) {
 						var a = m.GetCustomAttribute<JavaMemberAttribute> (false);
-						if (a != null && a.Name == name && a.Signature == signature && m is MethodInfo { IsStatic: true })
+						// Static methods and fields of a super interface are found through the class, as in the JVM.
+						if (a != null && a.Name == name && a.Signature == signature && (m is MethodInfo { IsStatic: true } || m is PropertyInfo { GetMethod.IsStatic: true }))
 							return m;
 					}
 				}
