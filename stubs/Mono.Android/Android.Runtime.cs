@@ -120,6 +120,7 @@ namespace Android.Runtime {
 		internal List<object?> Items => (List<object?>) JavaVM.Deref (Handle)!;
 	}
 
+	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
 	public class JavaList<T> : JavaList, IList<T> {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 

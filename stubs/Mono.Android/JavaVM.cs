@@ -240,7 +240,7 @@ namespace JavaSide {
 					if (jc != null)
 						javaTypes [jc.Name] = t;
 					var reg = t.GetCustomAttribute<RegisterAttribute> (false);
-					if (reg != null && reg.DoNotGenerateAcw && !t.IsInterface) {
+					if (reg != null && reg.DoNotGenerateAcw && !t.IsInterface && !t.ContainsGenericParameters) {
 						if (!registered.TryGetValue (reg.Name, out var list))
 							registered [reg.Name] = list = new List<Type> ();
 						list.Add (t);
