@@ -4,7 +4,9 @@ using Android.Text;
 using Android.Views;
 using Android.Views.Autofill;
 using DevExpress.Android.Editors;
+using DevExpress.Android.Editors.DataForm;
 using DevExpress.Android.Editors.DataForm.Protocols;
+using DevExpress.Android.Editors.Layout;
 using DevExpress.Android.Editors.Util.Textstrategies;
 using Java.Lang;
 using JavaSide;
@@ -23,7 +25,7 @@ public class ChipsAndProtocolsTests {
 
 	static View NewView () => JavaHost.Wrap<View> (new JavaSide.Android.View ());
 
-	sealed class Chips : Java.Lang.Object, IChipDrawableDelegate, IChipGroupAction, IChipGroupLayoutDelegate, IChipItemViewProvider {
+	sealed class Chips : Java.Lang.Object, IChipDrawableDelegate, IChipGroupAction, IChipGroupLayoutDelegate, IChipItemViewProvider, IChipAction {
 		public readonly List<string> Log = new ();
 		public readonly View [] Views = { NewView (), NewView () };
 		public void OnChipTextColorChange (int color) => Log.Add ("color " + color);
@@ -34,6 +36,11 @@ public class ChipsAndProtocolsTests {
 		public ChipItemsProviderViewType GetViewTypeByIndex (int index) => null!;
 		public void RecycleView (View? view, int index, int viewType) => Log.Add ($"recycle {System.Array.IndexOf (Views, view)} {index} {viewType}");
 		public void UpdateView (View? view, int index) => Log.Add ($"update {System.Array.IndexOf (Views, view)} {index}");
+		public bool OnCloseIconTap () { Log.Add ("close"); return true; }
+		public bool OnSingleTapConfirmed () { Log.Add ("confirmed"); return false; }
+		public bool OnDoubleTap () { Log.Add ("double"); return true; }
+		public bool OnLongPress () { Log.Add ("long"); return false; }
+		public bool OnSingleTapUp () { Log.Add ("up"); return true; }
 	}
 
 	[Fact]
@@ -48,7 +55,12 @@ public class ChipsAndProtocolsTests {
 		Assert.Same (JavaHost.JavaOf (mine.Views [1]), second);
 		JavaHost.Call (mine, "recycleView.(Landroid/view/View;II)V", second, 1, 7);
 		JavaHost.Call (mine, "updateView.(Landroid/view/View;I)V", second, 1);
-		Assert.Equal (new [] { "color 65280", "layout", "multiline", "recycle 1 1 7", "update 1 1" }, mine.Log);
+		Assert.Equal (true, JavaHost.Call (mine, "onCloseIconTap.()Z"));
+		Assert.Equal (false, JavaHost.Call (mine, "onSingleTapConfirmed.()Z"));
+		Assert.Equal (true, JavaHost.Call (mine, "onDoubleTap.()Z"));
+		Assert.Equal (false, JavaHost.Call (mine, "onLongPress.()Z"));
+		Assert.Equal (true, JavaHost.Call (mine, "onSingleTapUp.()Z"));
+		Assert.Equal (new [] { "color 65280", "layout", "multiline", "recycle 1 1 7", "update 1 1", "close", "confirmed", "double", "long", "up" }, mine.Log);
 
 		var log = new List<string> ();
 		var javaView = new JavaSide.Android.View ();
@@ -61,8 +73,12 @@ public class ChipsAndProtocolsTests {
 		Assert.Same (javaView, JavaHost.JavaOf (view));
 		theirs.RecycleView (view, 2, 5);
 		theirs.UpdateView (null, 0);
+		var action = JavaHost.Wrap<IChipAction> (Proxy ("ChipAction", log, (id, args) => id.StartsWith ("onDoubleTap") || id.StartsWith ("onCloseIconTap") ? true : id.EndsWith ("Z") ? false : null));
+		Assert.Equal ((true, false, true, false, false), (action.OnCloseIconTap (), action.OnSingleTapConfirmed (), action.OnDoubleTap (), action.OnLongPress (), action.OnSingleTapUp ()));
+		action.OnLayoutChanged ();
 		Assert.Equal (new [] { "onChipTextColorChange -16776961", "onLayoutChanged ", "onMultilineChange ", "getItemCount ",
-			"getViewByIndex 2", "recycleView View,2,5", "updateView null,0" }, log);
+			"getViewByIndex 2", "recycleView View,2,5", "updateView null,0", "onCloseIconTap ", "onSingleTapConfirmed ", "onDoubleTap ",
+			"onLongPress ", "onSingleTapUp ", "onLayoutChanged " }, log);
 	}
 
 	sealed class Filler : Java.Lang.Object, IAutofillDelegate {
@@ -288,5 +304,42 @@ public class ChipsAndProtocolsTests {
 		Assert.Equal (new [] { "getPickerDataSource ", "sourceUpdated ", "getEditorInfo ", "getPickerDataSource ", "sourceUpdated ",
 			"getEditorInfo ", "setPickerDataProvider JavaObject" }, log);
 		Assert.Equal ("[Mr, Ms]True", calledBack);
+	}
+
+	sealed class RowManager : Java.Lang.Object, IDataFormRowManager, IExpanderHeaderClickListener {
+		public readonly List<string> Log = new ();
+		public IList<DataFormEditorManager> EditorManagers { get; init; } = null!;
+		public IRowSeparatedContainer Element { get; init; } = null!;
+		public void ApplyItemSpacing (int itemSpacing) => Log.Add ("spacing " + itemSpacing);
+		public void OnHeaderClicked () => Log.Add ("header");
+	}
+
+	[Fact]
+	public void DataFormRowManagerAndHeaderClickListenerBothWays ()
+	{
+		var javaManager = new JavaLib.DataForm.DataFormEditorManager ();
+		var javaRow = new JavaProxy ("com/devexpress/editors/layout/RowSeparatedContainer", (id, args) => null);
+		using var mine = new RowManager {
+			EditorManagers = new List<DataFormEditorManager> { JavaHost.Wrap<DataFormEditorManager> (javaManager) },
+			Element = JavaHost.Wrap<IRowSeparatedContainer> (javaRow),
+		};
+		Assert.Equal (new object [] { javaManager }, (List<object?>) JavaHost.Call (mine, "getEditorManagers.()Ljava/util/List;")!);
+		Assert.Same (javaRow, JavaHost.Call (mine, "getElement.()Lcom/devexpress/editors/layout/RowSeparatedContainer;"));
+		JavaHost.Call (mine, "applyItemSpacing.(I)V", 12);
+		JavaHost.Call (mine, "onHeaderClicked.()V");
+		Assert.Equal (new [] { "spacing 12", "header" }, mine.Log);
+
+		var log = new List<string> ();
+		var theirs = JavaHost.Wrap<IDataFormRowManager> (Proxy ("dataForm/DataFormRowManager", log, (id, args) => id.Split ('.') [0] switch {
+			"getEditorManagers" => new List<object?> { javaManager, javaManager },
+			"getElement" => javaRow,
+			_ => null,
+		}));
+		Assert.Equal (2, theirs.EditorManagers.Count);
+		Assert.Same (javaManager, JavaHost.JavaOf (theirs.EditorManagers [1]));
+		Assert.Same (javaRow, JavaHost.JavaOf (theirs.Element));
+		theirs.ApplyItemSpacing (8);
+		JavaHost.Wrap<IExpanderHeaderClickListener> (Proxy ("dataForm/ExpanderHeaderClickListener", log)).OnHeaderClicked ();
+		Assert.Equal (new [] { "getEditorManagers ", "getEditorManagers ", "getElement ", "applyItemSpacing 8", "onHeaderClicked " }, log);
 	}
 }
