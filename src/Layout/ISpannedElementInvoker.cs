@@ -1,8 +1,10 @@
 using System;
 using System.Text;
 using Android.Views;
+using Android.App;
 using Android.Runtime;
 using Java.Interop;
+using Android.Widget;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Util;
