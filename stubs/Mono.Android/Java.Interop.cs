@@ -13,7 +13,6 @@ namespace Java.Interop {
 
 	public readonly struct JniObjectReference (IntPtr handle) {
 		public IntPtr Handle { get; } = handle;
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -47,8 +46,6 @@ namespace Java.Interop {
 
 		internal JniType (string name) { this.name = name; }
 
-		public string Name => name;
-
 		internal JavaClass Class => JavaVM.FindClass (name);
 
 		public JniObjectReference PeerReference {
@@ -78,7 +75,6 @@ namespace Java.Interop {
 				throw new ArgumentException ("'managedPeerType' must implement the IJavaPeerable interface.", nameof (managedPeerType));
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			IsInterface = isInterface;
 			type = new Lazy<JniType> (() => new JniType (jniPeerTypeName));
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
@@ -87,7 +83,6 @@ namespace Java.Interop {
 
 		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
-		public bool IsInterface { get; }
 		public JniType JniPeerType => type.Value;
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
