@@ -8,9 +8,10 @@ namespace DevExpress.Android.Editors {
 	[global::Android.Runtime.Register ("com/devexpress/editors/ChipAction", DoNotGenerateAcw=true)]
 	internal class IChipActionInvoker : global::Java.Lang.Object, global::DevExpress.Android.Editors.IChipAction, global::DevExpress.Android.Editors.IBaseGestureListener {
 		/// <summary>
-		/// There are two member tables. The gesture callbacks are declared on BaseGestureListener
-		/// and resolve against it, while the close-icon and layout callbacks resolve against
-		/// ChipAction.
+		/// There are two member tables. The inherited gesture callbacks (double tap, long press and
+		/// single tap up) are declared on BaseGestureListener and resolve against it, while the
+		/// close-icon, layout and single-tap-confirmed callbacks are declared on ChipAction and
+		/// resolve against it.
 		/// </summary>
 		static readonly JniPeerMembers _members_com_devexpress_editors_BaseGestureListener = new XAPeerMembers ("com/devexpress/editors/BaseGestureListener", typeof (IChipActionInvoker));
 		static readonly JniPeerMembers _members_com_devexpress_editors_ChipAction = new XAPeerMembers ("com/devexpress/editors/ChipAction", typeof (IChipActionInvoker));
@@ -32,8 +33,8 @@ namespace DevExpress.Android.Editors {
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			// ChipAction is the default table for this peer, even though the gesture methods below
-			// use the BaseGestureListener table.
+			// ChipAction is the default table for this peer, even though the inherited gesture
+			// methods below use the BaseGestureListener table.
 			get { return _members_com_devexpress_editors_ChipAction; }
 		}
 
