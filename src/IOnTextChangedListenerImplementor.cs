@@ -32,11 +32,11 @@ namespace DevExpress.Android.Editors
         /// Same constructor pattern as the other implementors: a new Java peer is created only when
         /// no handle exists yet.
         /// </summary>
-        public unsafe IOnTextChangedListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
+        public unsafe IOnTextChangedListenerImplementor(object sender) : base(global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
-            if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
+            if (Handle != global::System.IntPtr.Zero)
                 return;
-            global::Java.Interop.JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
+            global::Java.Interop.JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             this.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             JniPeerMembers.InstanceMethods.FinishCreateInstance("()V", this, null);
             this.sender = sender;

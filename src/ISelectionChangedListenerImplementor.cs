@@ -31,12 +31,12 @@ namespace DevExpress.Android.Editors
         /// A Java peer is made only when none exists yet. For activated instances the sender is
         /// left unset.
         /// </summary>
-        public unsafe ISelectionChangedListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
+        public unsafe ISelectionChangedListenerImplementor(object sender) : base(global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
-            if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
+            if (Handle != global::System.IntPtr.Zero)
                 return;
 
-            global::Java.Interop.JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
+            global::Java.Interop.JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             this.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             JniPeerMembers.InstanceMethods.FinishCreateInstance("()V", this, null);
             this.sender = sender;

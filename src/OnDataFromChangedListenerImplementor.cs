@@ -51,15 +51,15 @@ namespace DevExpress.Android.Editors
         /// Chaining to base with handle 0 stops the base class from creating a Java peer. The peer
         /// is built explicitly below.
         /// </summary>
-        public unsafe IOnDataFromChangedListenerImplementor(object sender) : base((global::System.IntPtr)0, (global::Android.Runtime.JniHandleOwnership)0)
+        public unsafe IOnDataFromChangedListenerImplementor(object sender) : base(global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a handle already exists, this object is wrapping a Java instance that is being
             // activated, so no new peer is created. In that case sender stays null.
-            if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
+            if (Handle != global::System.IntPtr.Zero)
                 return;
             // StartCreateInstance and FinishCreateInstance run as a pair. SetHandle has to come
             // between them so the Java constructor can already reach this managed object.
-            global::Java.Interop.JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
+            global::Java.Interop.JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             this.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             JniPeerMembers.InstanceMethods.FinishCreateInstance("()V", this, null);
             this.sender = sender;
