@@ -113,9 +113,9 @@ namespace DevExpress.Android.Editors.Style
 			try {
 					// The argument block lives on the stack and is only valid for the duration of
 					// the call, which is why it is never stored.
-					JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-					__w [0] = new JniArgumentValue (value);
-					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __w);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 				}
 			}
@@ -142,9 +142,9 @@ namespace DevExpress.Android.Editors.Style
 			try {
 					// This is a single-slot argument block, sized to match the one parameter in
 					// the signature.
-					JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-					__w [0] = new JniArgumentValue (value);
-					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __w);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 				}
 			}
