@@ -70,8 +70,7 @@ namespace DevExpress.Android.Editors {
 			global::Android.Views.InputMethods.ImeAction actionId = (global::Android.Views.InputMethods.ImeAction) native_actionId;
 			// The boolean result goes back to Java and decides whether the editor treats the
 			// action as consumed.
-			bool __ret = __this.OnEditorAction (actionId);
-			return __ret;
+			return __this.OnEditorAction (actionId);
 		}
 #pragma warning restore 0169
 

@@ -81,8 +81,7 @@ namespace DevExpress.Android.Editors
 			// calling Java frame. Taking ownership here would release them twice.
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.GetPosition (obj);
-			return __ret;
+			return __this.GetPosition (obj);
 		}
 #pragma warning restore 0169
 
@@ -156,8 +155,7 @@ namespace DevExpress.Android.Editors
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.GetSourcePosition (obj);
-			return __ret;
+			return __this.GetSourcePosition (obj);
 		}
 #pragma warning restore 0169
 
@@ -186,8 +184,7 @@ namespace DevExpress.Android.Editors
 		static bool n_AreAllItemsEnabled (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.AreAllItemsEnabled ();
-			return __ret;
+			return __this.AreAllItemsEnabled ();
 		}
 #pragma warning restore 0169
 
@@ -212,8 +209,7 @@ namespace DevExpress.Android.Editors
 		static bool n_IsEnabled_I (IntPtr jnienv, IntPtr native__this, int position)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsEnabled (position);
-			return __ret;
+			return __this.IsEnabled (position);
 		}
 #pragma warning restore 0169
 
@@ -238,8 +234,7 @@ namespace DevExpress.Android.Editors
 		static int n_GetCount (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.Count;
-			return __ret;
+			return __this.Count;
 		}
 #pragma warning restore 0169
 
@@ -265,8 +260,7 @@ namespace DevExpress.Android.Editors
 		static bool n_GetHasStableIds (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.HasStableIds;
-			return __ret;
+			return __this.HasStableIds;
 		}
 #pragma warning restore 0169
 
@@ -290,8 +284,7 @@ namespace DevExpress.Android.Editors
 		static bool n_IsEmpty (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsEmpty;
-			return __ret;
+			return __this.IsEmpty;
 		}
 #pragma warning restore 0169
 
@@ -315,8 +308,7 @@ namespace DevExpress.Android.Editors
 		static int n_GetViewTypeCount (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.ViewTypeCount;
-			return __ret;
+			return __this.ViewTypeCount;
 		}
 #pragma warning restore 0169
 
@@ -370,8 +362,7 @@ namespace DevExpress.Android.Editors
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The item id crosses JNI as a 64-bit long (signature J), so no truncation happens at
 			// the boundary.
-			long __ret = ((global::Android.Widget.IAdapter) __this).GetItemId (position);
-			return __ret;
+			return ((global::Android.Widget.IAdapter) __this).GetItemId (position);
 		}
 #pragma warning restore 0169
 
@@ -396,8 +387,7 @@ namespace DevExpress.Android.Editors
 		static int n_GetItemViewType_I (IntPtr jnienv, IntPtr native__this, int position)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IComboBoxAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			int __ret = ((global::Android.Widget.IAdapter) __this).GetItemViewType (position);
-			return __ret;
+			return ((global::Android.Widget.IAdapter) __this).GetItemViewType (position);
 		}
 #pragma warning restore 0169
 
@@ -579,8 +569,7 @@ namespace DevExpress.Android.Editors
 			// The callback resolves the managed listener behind the Java object without taking
 			// ownership of the reference.
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IContentContainerControllerListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsOpened;
-			return __ret;
+			return __this.IsOpened;
 		}
 #pragma warning restore 0169
 
@@ -609,8 +598,7 @@ namespace DevExpress.Android.Editors
 		static bool n_Close_Z (IntPtr jnienv, IntPtr native__this, bool onLostFocus)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.IContentContainerControllerListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.Close (onLostFocus);
-			return __ret;
+			return __this.Close (onLostFocus);
 		}
 #pragma warning restore 0169
 

@@ -65,8 +65,7 @@ namespace DevExpress.Android.Editors.Pickers.Providers {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Pickers.Providers.IDayOfMonthViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.Check (view, year, month, cellIndex);
-			return __ret;
+			return __this.Check (view, year, month, cellIndex);
 		}
 #pragma warning restore 0169
 

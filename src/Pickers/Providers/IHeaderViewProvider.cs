@@ -81,8 +81,7 @@ namespace DevExpress.Android.Editors.Pickers.Providers {
 			global::DevExpress.Android.Editors.Pickers.Providers.IHeaderViewProvider __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Pickers.Providers.IHeaderViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
 			global::DevExpress.Android.Editors.Pickers.CalendarViewStates? states = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Pickers.CalendarViewStates> (native_states, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Check (view, decade, year, month, states);
-			return __ret;
+			return __this.Check (view, decade, year, month, states);
 		}
 
 		/// <summary>

@@ -62,8 +62,7 @@ namespace DevExpress.Android.Editors.Pickers.Providers {
 		{
 			global::DevExpress.Android.Editors.Pickers.Providers.IYearViewProvider __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Editors.Pickers.Providers.IYearViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Check (view, decade, cellIndex);
-			return __ret;
+			return __this.Check (view, decade, cellIndex);
 		}
 
 		/// <summary>
