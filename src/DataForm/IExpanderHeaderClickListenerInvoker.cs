@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 namespace DevExpress.Android.Editors.DataForm {
